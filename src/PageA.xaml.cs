@@ -15,6 +15,7 @@ namespace PageKullanimi
 
         private void btnSayfaB_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            this.NavigationService.Navigate(new System.Uri("PageB.xaml", System.UriKind.Relative));
         }
     }
 }

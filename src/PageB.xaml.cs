@@ -13,8 +13,12 @@ namespace PageKullanimi
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Where the site can't be reached, App's Application_NavigationFailed reports it.
+        /// </summary>
         private void btnCSharpnedir_Click(object sender, System.Windows.RoutedEventArgs e)
         {
+            this.NavigationService.Navigate(new System.Uri("http://www.csharpnedir.com", System.UriKind.Absolute));
         }
     }
 }
