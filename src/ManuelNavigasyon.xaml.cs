@@ -34,7 +34,8 @@ namespace PageKullanimi
                 System.Windows.Window.GetWindow(this);//Pencere bildiriminden geriye NavigationWindow alıyoruz
 
             // Loaded fires again each time the page is shown, for example after Back, so these
-            // handlers are added once more each time. Navigating comes first and can be cancelled.
+            // handlers are taken off again in Page_Unloaded. Navigating comes first and can be
+            // cancelled.
             ngvWnd.Navigating += new System.Windows.Navigation.NavigatingCancelEventHandler(ngvWnd_Navigating);
             ngvWnd.NavigationProgress += new System.Windows.Navigation.NavigationProgressEventHandler(ngvWnd_NavigationProgress);
             ngvWnd.Navigated += new System.Windows.Navigation.NavigatedEventHandler(ngvWnd_Navigated);
@@ -45,6 +46,21 @@ namespace PageKullanimi
 
 
 
+        }
+
+        /// <summary>
+        /// Takes off the handlers that Page_Loaded added, so they do not pile up on the window
+        /// and keep this page alive after it is left.
+        /// </summary>
+        private void Page_Unloaded(object sender, System.Windows.RoutedEventArgs e)
+        {
+            ngvWnd.Navigating -= new System.Windows.Navigation.NavigatingCancelEventHandler(ngvWnd_Navigating);
+            ngvWnd.NavigationProgress -= new System.Windows.Navigation.NavigationProgressEventHandler(ngvWnd_NavigationProgress);
+            ngvWnd.Navigated -= new System.Windows.Navigation.NavigatedEventHandler(ngvWnd_Navigated);
+            ngvWnd.LoadCompleted -= new System.Windows.Navigation.LoadCompletedEventHandler(ngvWnd_LoadCompleted);
+            ngvWnd.FragmentNavigation -= new System.Windows.Navigation.FragmentNavigationEventHandler(ngvWnd_FragmentNavigation);
+            ngvWnd.NavigationStopped -= new System.Windows.Navigation.NavigationStoppedEventHandler(ngvWnd_NavigationStopped);
+            ngvWnd.NavigationFailed -= new System.Windows.Navigation.NavigationFailedEventHandler(ngvWnd_NavigationFailed);
         }
 
         private void ngvWnd_NavigationFailed(object sender, System.Windows.Navigation.NavigationFailedEventArgs e)
