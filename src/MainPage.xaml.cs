@@ -15,13 +15,13 @@ namespace PageKullanimi
         /// </summary>
         private void Page_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
-            System.Windows.Navigation.NavigationWindow f =
+            System.Windows.Navigation.NavigationWindow wnd =
                 (System.Windows.Navigation.NavigationWindow)System.Windows.Window.GetWindow(this);
 
             // Styles the hosting window rather than the page, so the border stays around later
             // pages too.
-            f.BorderThickness = new System.Windows.Thickness(3);
-            f.BorderBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Indigo);
+            wnd.BorderThickness = new System.Windows.Thickness(3);
+            wnd.BorderBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Indigo);
         }
     }
 }
